@@ -1,0 +1,7 @@
+using DemoDomain;
+
+namespace DemoServices {
+    public interface IUserInfoService {
+        void CreateUser(RegisterModel model);
+    }
+} // end namespace services

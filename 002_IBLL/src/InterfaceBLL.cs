@@ -1,0 +1,6 @@
+namespace IBLL
+{
+   public class InterfaceBLL
+    {
+    }
+}

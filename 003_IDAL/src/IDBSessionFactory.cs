@@ -1,0 +1,7 @@
+namespace IDAL
+{
+    public interface IDBSessionFactory
+    {
+        IDBSession GetDBSession();
+    }
+}

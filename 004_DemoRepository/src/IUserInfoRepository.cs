@@ -1,0 +1,9 @@
+using DemoDomain;
+
+namespace DemoRepository
+{
+    public interface IUserInfoRepository
+    {
+        void CreateUser(RegisterModel model);
+    }
+}

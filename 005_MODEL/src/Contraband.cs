@@ -1,0 +1,103 @@
+using System;
+namespace MODEL
+{
+	public class Contraband
+	{
+		private int _ContrabandID;
+		private string _ContrabandName;
+		private string _ContrabandDesc;
+		private bool? _IsDel;
+		private string _CreateUser;
+		private DateTime? _CreateTime;
+		private string _UpdateUser;
+		private DateTime? _UpdateTime;
+		public int ContrabandID
+		{
+			get
+			{
+				return this._ContrabandID;
+			}
+			set
+			{
+				this._ContrabandID = value;
+			}
+		}
+		public string ContrabandName
+		{
+			get
+			{
+				return this._ContrabandName;
+			}
+			set
+			{
+				this._ContrabandName = value;
+			}
+		}
+		public string ContrabandDesc
+		{
+			get
+			{
+				return this._ContrabandDesc;
+			}
+			set
+			{
+				this._ContrabandDesc = value;
+			}
+		}
+		public bool? IsDel
+		{
+			get
+			{
+				return this._IsDel;
+			}
+			set
+			{
+				this._IsDel = value;
+			}
+		}
+		public string CreateUser
+		{
+			get
+			{
+				return this._CreateUser;
+			}
+			set
+			{
+				this._CreateUser = value;
+			}
+		}
+		public DateTime? CreateTime
+		{
+			get
+			{
+				return this._CreateTime;
+			}
+			set
+			{
+				this._CreateTime = value;
+			}
+		}
+		public string UpdateUser
+		{
+			get
+			{
+				return this._UpdateUser;
+			}
+			set
+			{
+				this._UpdateUser = value;
+			}
+		}
+		public DateTime? UpdateTime
+		{
+			get
+			{
+				return this._UpdateTime;
+			}
+			set
+			{
+				this._UpdateTime = value;
+			}
+		}
+	}
+}

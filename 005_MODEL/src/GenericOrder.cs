@@ -1,0 +1,12 @@
+namespace MODEL
+{
+    public class GenericOrder
+    {
+        public GenericOrder ToPoco(bool IsPoco)
+        {
+            return new GenericOrder()
+            {
+            };
+        }
+    }
+}

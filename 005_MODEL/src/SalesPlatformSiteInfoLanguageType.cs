@@ -1,0 +1,66 @@
+using System;
+
+namespace MODEL
+{
+	/// <summary>
+	/// 实体类Erp_SalesPlatformSiteInfoLanguageType 。
+	/// </summary>
+	public class SalesPlatformSiteInfoLanguageType
+	{
+			public int SalesPlatformSiteInfoLanuageType
+			{
+				get{ return _SalesPlatformSiteInfoLanuageType; }
+				set{ _SalesPlatformSiteInfoLanuageType = value; }
+			}		
+			private int _SalesPlatformSiteInfoLanuageType;
+
+			public int SalesPlatformSiteInfoID
+			{
+				get{ return _SalesPlatformSiteInfoID; }
+				set{ _SalesPlatformSiteInfoID = value; }
+			}		
+			private int _SalesPlatformSiteInfoID;
+
+			public int LanuageTypeID
+			{
+				get{ return _LanuageTypeID; }
+				set{ _LanuageTypeID = value; }
+			}		
+			private int _LanuageTypeID;
+
+			public bool? IsDel
+			{
+				get{ return _IsDel; }
+				set{ _IsDel = value; }
+			}		
+			private bool? _IsDel;
+
+			public string CreateUser
+			{
+				get{ return _CreateUser; }
+				set{ _CreateUser = value; }
+			}		
+			private string _CreateUser;
+
+			public DateTime? CreateTime
+			{
+				get{ return _CreateTime; }
+				set{ _CreateTime = value; }
+			}		
+			private DateTime? _CreateTime;
+
+			public string UpdateUser
+			{
+				get{ return _UpdateUser; }
+				set{ _UpdateUser = value; }
+			}		
+			private string _UpdateUser;
+
+			public DateTime? UpdateTime
+			{
+				get{ return _UpdateTime; }
+				set{ _UpdateTime = value; }
+			}		
+			private DateTime? _UpdateTime;
+	}
+}
