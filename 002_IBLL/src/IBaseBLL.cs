@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data.Objects;
 using System.Linq.Expressions;
-using Model;
+using MODEL;
 
 namespace IBLL
 {

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data.Entity;
 using System.Linq.Expressions;
+using MODEL;
 
 namespace IDAL
 {
@@ -43,4 +44,67 @@ namespace IDAL
         int ExcuteSql(string strSql, params object[] paras);
         List<T> ExecProcedure<T>(string functionName, params System.Data.Objects.ObjectParameter[] parameter) where T : class, new();//执行存储过程
     }
+
+    public interface IObject_DAL : IBaseDAL<Object> { }
+    public interface IAreaCarriersDeliveryMethod_DAL : IBaseDAL<AreaCarriersDeliveryMethod> { }
+    public interface IAreaCarriersDeliveryMethodChargeType_DAL : IBaseDAL<AreaCarriersDeliveryMethodChargeType> { }
+    public interface IAreaCarriersDeliveryMethodContraband_DAL : IBaseDAL<AreaCarriersDeliveryMethodContraband> { }
+    public interface IAreaCarriersDeliveryMethodPackage_DAL : IBaseDAL<AreaCarriersDeliveryMethodPackage> { }
+    public interface IAuthorizedInfoConfig_DAL : IBaseDAL<AuthorizedInfoConfig> { }
+    public interface ICarrier_DAL : IBaseDAL<Carrier> { }
+    public interface ICategory_DAL : IBaseDAL<Category> { }
+    public interface ICategorySpecific_DAL : IBaseDAL<CategorySpecific> { }
+    public interface IContraband_DAL : IBaseDAL<Contraband> { }
+    public interface ICurrency_DAL : IBaseDAL<Currency> { }
+    public interface ICurrencyConvertLoss_DAL : IBaseDAL<CurrencyConvertLoss> { }
+    public interface ICustomsRateInfo_DAL : IBaseDAL<CustomsRateInfo> { }
+    public interface IDeliveryMethod_DAL : IBaseDAL<DeliveryMethod> { }
+    public interface IDistributeArea_DAL : IBaseDAL<DistributeArea> { }
+    public interface IDistributeAreaStock_DAL : IBaseDAL<DistributeAreaStock> { }
+    public interface IGrossProfitConfig_DAL : IBaseDAL<GrossProfitConfig> { }
+    public interface ILanguageType_DAL : IBaseDAL<LanguageType> { }
+    public interface IListingFeeInfo_DAL : IBaseDAL<ListingFeeInfo> { }
+    public interface ILogingAccountInfo_DAL : IBaseDAL<LogingAccountInfo> { }
+    public interface ILogingSellerAccountInfo_DAL : IBaseDAL<LogingSellerAccountInfo> { }
+    public interface ILogisticsCountry_DAL : IBaseDAL<LogisticsCountry> { }
+    public interface ILogisticsInfoConfig_DAL : IBaseDAL<LogisticsInfoConfig> { }
+    public interface IMeasure_DAL : IBaseDAL<Measure> { }
+    public interface IPaypalFee_DAL : IBaseDAL<PaypalFee> { }
+    public interface IProductAd_DAL : IBaseDAL<ProductAd> { }
+    public interface IProductCategory_DAL : IBaseDAL<ProductCategory> { }
+    public interface IProductConfig_DAL : IBaseDAL<ProductConfig> { }
+    public interface IProductCostInfo_DAL : IBaseDAL<ProductCostInfo> { }
+    public interface IProductInfo_DAL : IBaseDAL<ProductInfo> { }
+    public interface IProductPackageInfo_DAL : IBaseDAL<ProductPackageInfo> { }
+    public interface IProductPicture_DAL : IBaseDAL<ProductPicture> { }
+    public interface IProductProperty_DAL : IBaseDAL<ProductProperty> { }
+    public interface IProductSpec_DAL : IBaseDAL<ProductSpec> { }
+    public interface IProductStatu_DAL : IBaseDAL<ProductStatu> { }
+    public interface IProductTranslation_DAL : IBaseDAL<ProductTranslation> { }
+    public interface IRateOfExchange_DAL : IBaseDAL<RateOfExchange> { }
+    public interface IRateOfExchangeAnalysi_DAL : IBaseDAL<RateOfExchangeAnalysi> { }
+    public interface IRateOfExchangeHistory_DAL : IBaseDAL<RateOfExchangeHistory> { }
+    public interface ISalesFinalFee_DAL : IBaseDAL<SalesFinalFee> { }
+    public interface ISalesFinalFeeSection_DAL : IBaseDAL<SalesFinalFeeSection> { }
+    public interface ISalesPlatform_DAL : IBaseDAL<SalesPlatform> { }
+    public interface ISalesPlatformSiteCurrency_DAL : IBaseDAL<SalesPlatformSiteCurrency> { }
+    public interface ISalesPlatformSiteInfo_DAL : IBaseDAL<SalesPlatformSiteInfo> { }
+    public interface ISalesPlatformSiteInfoCategory_DAL : IBaseDAL<SalesPlatformSiteInfoCategory> { }
+    public interface ISalesPlatformSiteInfoCategorySpecific_DAL : IBaseDAL<SalesPlatformSiteInfoCategorySpecific> { }
+    public interface ISalesPlatformSiteInfoLanguageType_DAL : IBaseDAL<SalesPlatformSiteInfoLanguageType> { }
+    public interface ISalesPlatformSiteSellerAccountInfo_DAL : IBaseDAL<SalesPlatformSiteSellerAccountInfo> { }
+    public interface ISalesPlatformSiteSellerAccountInfoTemplateWebPageTemplateTerm_DAL : IBaseDAL<SalesPlatformSiteSellerAccountInfoTemplateWebPageTemplateTerm> { }
+    public interface ISellerAccountInfo_DAL : IBaseDAL<SellerAccountInfo> { }
+    public interface ISiteInfo_DAL : IBaseDAL<SiteInfo> { }
+    public interface ISiteSpecRelation_DAL : IBaseDAL<SiteSpecRelation> { }
+    public interface ISpecific_DAL : IBaseDAL<Specific> { }
+    public interface ISpecificsValue_DAL : IBaseDAL<SpecificsValue> { }
+    public interface IStock_DAL : IBaseDAL<Stock> { }
+    public interface ITemplateTerm_DAL : IBaseDAL<TemplateTerm> { }
+    public interface ITemplateTermsDetail_DAL : IBaseDAL<TemplateTermsDetail> { }
+    public interface ITemplateWebPage_DAL : IBaseDAL<TemplateWebPage> { }
+    public interface ITransportCharge_DAL : IBaseDAL<TransportCharge> { }
+    public interface ITransportType_DAL : IBaseDAL<TransportType> { }
+    public interface IValue_DAL : IBaseDAL<Value> { }
+    public interface IVATFeeInfo_DAL : IBaseDAL<VATFeeInfo> { }
 }

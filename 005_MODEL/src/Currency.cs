@@ -1,0 +1,7 @@
+namespace MODEL
+{
+    public class Currency
+    {
+        public int CurrencyID { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace MODEL
+{
+    public class CurrencyConvertLoss
+    {
+        public int CurrencyConvertLossID { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace MODEL
+{
+    public class CustomsRateInfo
+    {
+        public int CustomsRateInfoID { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace MODEL
+{
+    public class DeliveryMethod
+    {
+        public int DeliveryMethodID { get; set; }
+    }
+}

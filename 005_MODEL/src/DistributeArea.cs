@@ -1,0 +1,7 @@
+namespace MODEL
+{
+    public class DistributeArea
+    {
+        public int DistributeAreaID { get; set; }
+    }
+}

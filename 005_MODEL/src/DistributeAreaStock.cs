@@ -1,0 +1,7 @@
+namespace MODEL
+{
+    public class DistributeAreaStock
+    {
+        public int DistributeAreaStockID { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace MODEL
+{
+    public class GrossProfitConfig
+    {
+        public int GrossProfitConfigID { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace MODEL
+{
+    public class LanguageType
+    {
+        public int LanguageTypeID { get; set; }
+    }
+}

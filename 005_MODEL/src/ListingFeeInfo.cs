@@ -1,0 +1,7 @@
+namespace MODEL
+{
+    public class ListingFeeInfo
+    {
+        public int ListingFeeInfoID { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace MODEL
+{
+    public class LogingAccountInfo
+    {
+        public int LogingAccountInfoID { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace MODEL
+{
+    public class LogingSellerAccountInfo
+    {
+        public int LogingSellerAccountInfoID { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace MODEL
+{
+    public class ProductPackageInfo
+    {
+        public int ProductPackageInfoID { get; set; }
+    }
+}

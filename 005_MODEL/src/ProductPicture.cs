@@ -1,0 +1,7 @@
+namespace MODEL
+{
+    public class ProductPicture
+    {
+        public int ProductPictureID { get; set; }
+    }
+}

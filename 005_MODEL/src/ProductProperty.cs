@@ -1,0 +1,7 @@
+namespace MODEL
+{
+    public class ProductProperty
+    {
+        public int ProductPropertyID { get; set; }
+    }
+}

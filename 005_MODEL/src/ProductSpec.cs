@@ -1,0 +1,7 @@
+namespace MODEL
+{
+    public class ProductSpec
+    {
+        public int ProductSpecID { get; set; }
+    }
+}

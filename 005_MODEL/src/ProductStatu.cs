@@ -1,0 +1,7 @@
+namespace MODEL
+{
+    public class ProductStatu
+    {
+        public int ProductStatuID { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace MODEL
+{
+    public class ProductTranslation
+    {
+        public int ProductTranslationID { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace MODEL
+{
+    public class RateOfExchange
+    {
+        public int RateOfExchangeID { get; set; }
+    }
+}

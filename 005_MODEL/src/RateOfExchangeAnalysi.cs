@@ -1,0 +1,7 @@
+namespace MODEL
+{
+    public class RateOfExchangeAnalysi
+    {
+        public int RateOfExchangeAnalysiID { get; set; }
+    }
+}

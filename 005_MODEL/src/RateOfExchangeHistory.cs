@@ -1,0 +1,7 @@
+namespace MODEL
+{
+    public class RateOfExchangeHistory
+    {
+        public int RateOfExchangeHistoryID { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace MODEL
+{
+    public class SellerAccountInfo
+    {
+        public int SellerAccountInfoID { get; set; }
+    }
+}

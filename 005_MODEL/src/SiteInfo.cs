@@ -1,0 +1,7 @@
+namespace MODEL
+{
+    public class SiteInfo
+    {
+        public int SiteInfoID { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace MODEL
+{
+    public class SiteSpecRelation
+    {
+        public int SiteSpecRelationID { get; set; }
+    }
+}

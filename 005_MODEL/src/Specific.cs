@@ -1,0 +1,7 @@
+namespace MODEL
+{
+    public class Specific
+    {
+        public int SpecificID { get; set; }
+    }
+}

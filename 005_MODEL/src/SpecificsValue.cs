@@ -1,0 +1,7 @@
+namespace MODEL
+{
+    public class SpecificsValue
+    {
+        public int SpecificsValueID { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace MODEL
+{
+    public class Stock
+    {
+        public int StockID { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace MODEL
+{
+    public class TemplateTerm
+    {
+        public int TemplateTermID { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace MODEL
+{
+    public class TemplateTermsDetail
+    {
+        public int TemplateTermsDetailID { get; set; }
+    }
+}

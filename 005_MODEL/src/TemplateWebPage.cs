@@ -1,0 +1,7 @@
+namespace MODEL
+{
+    public class TemplateWebPage
+    {
+        public int TemplateWebPageID { get; set; }
+    }
+}

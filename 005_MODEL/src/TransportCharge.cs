@@ -1,0 +1,7 @@
+namespace MODEL
+{
+    public class TransportCharge
+    {
+        public int TransportChargeID { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace MODEL
+{
+    public class TransportType
+    {
+        public int TransportTypeID { get; set; }
+    }
+}

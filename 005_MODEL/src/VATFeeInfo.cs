@@ -1,0 +1,7 @@
+namespace MODEL
+{
+    public class VATFeeInfo
+    {
+        public int VATFeeInfoID { get; set; }
+    }
+}

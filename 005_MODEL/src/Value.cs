@@ -1,0 +1,7 @@
+namespace MODEL
+{
+    public class Value
+    {
+        public int ValueID { get; set; }
+    }
+}
