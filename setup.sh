@@ -10,3 +10,18 @@ if [ ${#need[@]} -gt 0 ]; then
   apt-get update
   DEBIAN_FRONTEND=noninteractive apt-get install -y "${need[@]}"
 fi
+
+# MariaDB on 127.0.0.1: the ADSystem database, its user and the shipped schemas
+if ! mysqladmin ping --silent 2>/dev/null; then
+  service mariadb start >/dev/null
+fi
+mysql <<'SQL'
+CREATE DATABASE IF NOT EXISTS ADSystem CHARACTER SET utf8mb4 COLLATE utf8mb4_general_ci;
+CREATE USER IF NOT EXISTS 'adsystem'@'localhost' IDENTIFIED BY 'adsystem';
+CREATE USER IF NOT EXISTS 'adsystem'@'127.0.0.1' IDENTIFIED BY 'adsystem';
+GRANT ALL ON ADSystem.* TO 'adsystem'@'localhost';
+GRANT ALL ON ADSystem.* TO 'adsystem'@'127.0.0.1';
+SQL
+for schema in 008_Alnovo/Config/Alnovo.sql; do
+  mysql ADSystem < "$schema"
+done

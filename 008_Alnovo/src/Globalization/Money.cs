@@ -367,7 +367,7 @@ namespace Alnovo.Globalization
         /// <returns>check result</returns>
         public static bool operator ==(Money money1, Money money2)
         {
-            if (Object.Equals(money1, money2))
+            if (Object.ReferenceEquals(money1, money2))
             {
                 return true;
             }
@@ -392,7 +392,7 @@ namespace Alnovo.Globalization
         /// <returns>check result</returns>
         public static bool operator !=(Money money1, Money money2)
         {           
-            if (Object.Equals(money1, money2))
+            if (Object.ReferenceEquals(money1, money2))
             {
                 return false;
             }

@@ -161,7 +161,7 @@ namespace Alnovo.Web.MVC
             //  2 user
             currentUser = user == null ? "Unknow User" : user.Identity.Name;
             //  3 url                        
-            rawUrl = HttpContext.Current.Request.RawUrl == null ? "" : HttpContext.Current.Request.RawUrl;
+            rawUrl = System.Web.HttpContext.Current.Request.RawUrl == null ? "" : System.Web.HttpContext.Current.Request.RawUrl;
             //  4 referer
             urlReferrer = (this.Request.UrlReferrer == null) ? "" : this.Request.UrlReferrer.AbsoluteUri;
 

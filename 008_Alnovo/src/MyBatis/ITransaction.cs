@@ -1,0 +1,10 @@
+namespace Alnovo.MyBatis
+{
+    /// <summary>
+    /// 事务范围
+    /// </summary>
+    public interface ITransaction
+    {
+        void Complete();
+    }
+}
