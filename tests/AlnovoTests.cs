@@ -112,7 +112,7 @@ namespace Tests
 
         private static HtmlHelper<Order> Html()
         {
-            var http = new HttpContextWrapper(new HttpContext(new HttpRequest("", "http://localhost/", ""), new HttpResponse(TextWriter.Null)));
+            var http = new FakeHttpContext();
             var viewData = new ViewDataDictionary<Order>(new Order());
             var context = new ViewContext(new ControllerContext(http, new RouteData(), new EmptyController()), new EmptyView(), viewData, new TempDataDictionary(), TextWriter.Null);
             return new HtmlHelper<Order>(context, new ViewPage<Order> { ViewData = viewData });

@@ -5,6 +5,8 @@ using System.Collections.Specialized;
 using System.IO;
 using System.Web;
 
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Tests
 {
     /// <summary>A request and response in memory, for the MVC filters and controllers.</summary>

@@ -47,7 +47,6 @@ namespace IBatisNet.DataMapper
         IMappedStatement GetMappedStatement(string id);
         IList<T> QueryForList<T>(string statementName, object parameterObject);
         T QueryForObject<T>(string statementName, object parameterObject);
-        int Update(string statementName, object parameterObject);
     }
 
     public class SqlMapSession : ISqlMapSession
@@ -161,7 +160,6 @@ namespace IBatisNet.DataMapper
                         list.Add(ResultMapper.Map<T>(reader));
                     }
                 }
-                return list.Count;
             });
             return list;
         }
@@ -171,12 +169,7 @@ namespace IBatisNet.DataMapper
             return QueryForList<T>(statementName, parameterObject).FirstOrDefault();
         }
 
-        public int Update(string statementName, object parameterObject)
-        {
-            return Run(statementName, parameterObject, command => command.ExecuteNonQuery());
-        }
-
-        private int Run(string statementName, object parameterObject, Func<IDbCommand, int> execute)
+        private void Run(string statementName, object parameterObject, Action<IDbCommand> execute)
         {
             IMappedStatement statement = GetMappedStatement(statementName);
             bool ownSession = !IsSessionStarted;
@@ -195,7 +188,7 @@ namespace IBatisNet.DataMapper
                         parameter.Value = scope.PreparedStatement.Values[i] ?? DBNull.Value;
                         command.Parameters.Add(parameter);
                     }
-                    return execute(command);
+                    execute(command);
                 }
             }
             finally
