@@ -25,3 +25,9 @@ SQL
 for schema in 008_Alnovo/Config/Alnovo.sql; do
   mysql ADSystem < "$schema"
 done
+
+# MySql.Data 6.9 cannot read MariaDB 10.10+'s collation list: the connection strings name port 3307,
+# where stubs/mariadb-compat/proxy.py passes everything on to MariaDB on 3306
+if ! (exec 3<>/dev/tcp/127.0.0.1/3307) 2>/dev/null; then
+  nohup python3 stubs/mariadb-compat/proxy.py 3307 3306 >/tmp/mariadb-compat.log 2>&1 &
+fi

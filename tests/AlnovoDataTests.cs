@@ -24,7 +24,7 @@ namespace Tests
     /// <summary>Runs SQL on the test database that setup.sh prepares.</summary>
     public static class Db
     {
-        public const string ConnectionString = "server=127.0.0.1;port=3306;database=ADSystem;uid=adsystem;pwd=adsystem;charset=utf8mb4";
+        public const string ConnectionString = "server=127.0.0.1;port=3307;database=ADSystem;uid=adsystem;pwd=adsystem;charset=utf8mb4;SslMode=None";
 
         public static void Execute(string sql, params object[] values)
         {
@@ -117,7 +117,8 @@ namespace Tests
         [Fact]
         public void SectionEntriesComeFromTheConfigFile()
         {
-            var section = (AlnovoSection)ConfigurationManager.GetSection("alnovo");
+            var map = new ExeConfigurationFileMap { ExeConfigFilename = typeof(AlnovoCachingTests).Assembly.Location + ".config" };
+            var section = (AlnovoSection)ConfigurationManager.OpenMappedExeConfiguration(map, ConfigurationUserLevel.None).GetSection("alnovo");
             Assert.Equal(2, section.Caching.Count);
             var employee = section.Caching["Employee"];
             Assert.Equal("Alnovo.Security", employee.RegionName);

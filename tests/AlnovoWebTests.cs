@@ -114,7 +114,7 @@ namespace Tests
 
                 http.FakeRequest.Set("GET", "no-such-culture-tag");
                 controller.OnActionExecuting(new ActionExecutingContext { HttpContext = http });
-                Assert.Equal("en-US", Thread.CurrentThread.CurrentUICulture.Name);
+                Assert.Equal(Alnovo.Configuration.AlnovoConfig.DefaultLanguageCultureInfo.Name, Thread.CurrentThread.CurrentUICulture.Name);
             }
             finally
             {
