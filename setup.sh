@@ -12,7 +12,7 @@ if [ ${#need[@]} -gt 0 ]; then
 fi
 
 # MariaDB on 127.0.0.1: the ADSystem database, its user and the shipped schemas
-if ! mysqladmin ping --silent 2>/dev/null; then
+if ! mysqladmin ping --silent >/dev/null 2>&1; then
   service mariadb start >/dev/null
 fi
 mysql <<'SQL'
@@ -22,7 +22,7 @@ CREATE USER IF NOT EXISTS 'adsystem'@'127.0.0.1' IDENTIFIED BY 'adsystem';
 GRANT ALL ON ADSystem.* TO 'adsystem'@'localhost';
 GRANT ALL ON ADSystem.* TO 'adsystem'@'127.0.0.1';
 SQL
-for schema in 008_Alnovo/Config/Alnovo.sql; do
+for schema in 008_Alnovo/Config/Alnovo.sql 005_MODEL/Model/ADSystem.sql; do
   mysql ADSystem < "$schema"
 done
 
