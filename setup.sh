@@ -1,9 +1,9 @@
 #!/usr/bin/env bash
-# Installs what a new machine lacks and prepares what the tests and the site need.
+# Installs what a new machine lacks (mono-xsp4 4.2 crashes under Mono 6.8, so the site runs in Apache with mod_mono) and prepares what the tests and the site need.
 set -euo pipefail
 cd "$(dirname "$0")"
 need=()
-for p in mono-complete mono-xsp4 mariadb-server; do
+for p in mono-complete mono-xsp4 mariadb-server apache2 libapache2-mod-mono mono-apache-server4; do
   dpkg -s "$p" >/dev/null 2>&1 || need+=("$p")
 done
 if [ ${#need[@]} -gt 0 ]; then
