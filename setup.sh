@@ -31,3 +31,9 @@ done
 if ! (exec 3<>/dev/tcp/127.0.0.1/3307) 2>/dev/null; then
   nohup python3 stubs/mariadb-compat/proxy.py 3307 3306 >/tmp/mariadb-compat.log 2>&1 &
 fi
+
+# The MongoDB stand-in (stubs/MongoServer) on 127.0.0.1:27017
+if ! (exec 3<>/dev/tcp/127.0.0.1/27017) 2>/dev/null; then
+  dotnet build stubs/MongoServer/MongoServer.csproj -nologo -v q >/dev/null
+  nohup mono stubs/MongoServer/bin/Debug/MongoServer.exe 27017 >/tmp/mongo-standin.log 2>&1 &
+fi

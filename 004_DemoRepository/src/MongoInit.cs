@@ -27,6 +27,7 @@ namespace DemoRepository
         {
             var pack = new ConventionPack();
             pack.Add(new IgnoreExtraElementsConvention(ignoreExtraElements: true));
+            ConventionRegistry.Register("DemoRepository", pack, t => true);
         }
     }
 }
