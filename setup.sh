@@ -37,3 +37,10 @@ if ! (exec 3<>/dev/tcp/127.0.0.1/27017) 2>/dev/null; then
   dotnet build stubs/MongoServer/MongoServer.csproj -nologo -v q >/dev/null
   nohup mono stubs/MongoServer/bin/Debug/MongoServer.exe 27017 >/tmp/mongo-standin.log 2>&1 &
 fi
+
+# The PDC stand-in (stubs/PdcServer) on 127.0.0.1:8733
+if ! (exec 3<>/dev/tcp/127.0.0.1/8733) 2>/dev/null; then
+  dotnet build stubs/PdcServer/PdcServer.csproj -nologo -v q >/dev/null
+  nohup mono stubs/PdcServer/bin/Debug/PdcServer.exe 8733 >/tmp/pdc-standin.log 2>&1 &
+  for i in $(seq 30); do (exec 3<>/dev/tcp/127.0.0.1/8733) 2>/dev/null && break; sleep 1; done
+fi
