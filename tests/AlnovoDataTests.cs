@@ -79,7 +79,7 @@ namespace Tests
             ApplicationContext.GetContext().SetEmployee(new Employee { Name = "bo", Rules = new[] { new Rule { Uri = "/Client/Home/Index" } } });
             Assert.True(UriPermissionProviderManager.HasPermission("/Client/Home/Index"));
             Assert.False(new ThreadPermissionProvider().HasPermission("/Client/Home/Admin"));
-            Assert.Equal(1, ApplicationContext.GetContext().Rules.Count);
+            Assert.Single(ApplicationContext.GetContext().Rules);
         }
 
         [Fact]
