@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data.Entity;
+using System.Data.Entity.Core.Metadata.Edm;
 using System.Data.Entity.Core.Objects;
 using System.Data.Entity.Infrastructure;
 using System.Linq;
@@ -22,13 +23,9 @@ namespace DAL
             get { return ((IObjectContextAdapter)db).ObjectContext; }
         }
 
-        private string EntitySetName
+        private EntitySet EntitySet
         {
-            get
-            {
-                var set = Context.CreateObjectSet<T>().EntitySet;
-                return set.EntityContainer.Name + "." + set.Name;
-            }
+            get { return Context.CreateObjectSet<T>().EntitySet; }
         }
 
         /// <summary>
@@ -37,7 +34,7 @@ namespace DAL
         private T Attached(T model)
         {
             ObjectStateEntry tracked;
-            if (Context.ObjectStateManager.TryGetObjectStateEntry(Context.CreateEntityKey(EntitySetName, model), out tracked))
+            if (Context.ObjectStateManager.TryGetObjectStateEntry(Context.CreateEntityKey(EntitySet.EntityContainer.Name + "." + EntitySet.Name, model), out tracked))
             {
                 return (T)tracked.Entity;
             }
@@ -76,7 +73,7 @@ namespace DAL
             }
             if (isAll)
             {
-                var keys = Context.CreateObjectSet<T>().EntitySet.ElementType.KeyMembers.Select(k => k.Name);
+                var keys = EntitySet.ElementType.KeyMembers.Select(k => k.Name);
                 ModifiedProNames = typeof(T).GetProperties().Select(p => p.Name).Except(keys).ToArray();
             }
             CopyProperties(model, list, ModifiedProNames);
