@@ -26,21 +26,21 @@ for schema in 008_Alnovo/Config/Alnovo.sql 005_MODEL/Model/ADSystem.sql; do
   mysql ADSystem < "$schema"
 done
 
+# Starts a server in the background unless its port already answers, then waits for the port
+listening() { (exec 3<>"/dev/tcp/127.0.0.1/$1") 2>/dev/null; }
+start_unless_listening() {
+  local port=$1 log=$2; shift 2
+  listening "$port" && return
+  nohup "$@" >"$log" 2>&1 &
+  for i in $(seq 30); do listening "$port" && break; sleep 1; done
+}
+
 # MySql.Data 6.9 cannot read MariaDB 10.10+'s collation list: the connection strings name port 3307,
 # where stubs/mariadb-compat/proxy.py passes everything on to MariaDB on 3306
-if ! (exec 3<>/dev/tcp/127.0.0.1/3307) 2>/dev/null; then
-  nohup python3 stubs/mariadb-compat/proxy.py 3307 3306 >/tmp/mariadb-compat.log 2>&1 &
-fi
+start_unless_listening 3307 /tmp/mariadb-compat.log python3 stubs/mariadb-compat/proxy.py 3307 3306
 
-# The MongoDB stand-in (stubs/MongoServer) on 127.0.0.1:27017
-if ! (exec 3<>/dev/tcp/127.0.0.1/27017) 2>/dev/null; then
-  dotnet build stubs/MongoServer/MongoServer.csproj -nologo -v q >/dev/null
-  nohup mono stubs/MongoServer/bin/Debug/MongoServer.exe 27017 >/tmp/mongo-standin.log 2>&1 &
-fi
-
-# The PDC stand-in (stubs/PdcServer) on 127.0.0.1:8733
-if ! (exec 3<>/dev/tcp/127.0.0.1/8733) 2>/dev/null; then
-  dotnet build stubs/PdcServer/PdcServer.csproj -nologo -v q >/dev/null
-  nohup mono stubs/PdcServer/bin/Debug/PdcServer.exe 8733 >/tmp/pdc-standin.log 2>&1 &
-  for i in $(seq 30); do (exec 3<>/dev/tcp/127.0.0.1/8733) 2>/dev/null && break; sleep 1; done
-fi
+# The MongoDB (stubs/MongoServer, 27017) and PDC (stubs/PdcServer, 8733) stand-ins
+dotnet build stubs/MongoServer/MongoServer.csproj -nologo -v q >/dev/null
+dotnet build stubs/PdcServer/PdcServer.csproj -nologo -v q >/dev/null
+start_unless_listening 27017 /tmp/mongo-standin.log mono stubs/MongoServer/bin/Debug/MongoServer.exe 27017
+start_unless_listening 8733 /tmp/pdc-standin.log mono stubs/PdcServer/bin/Debug/PdcServer.exe 8733
