@@ -13,7 +13,7 @@ namespace Tests
 
         public DataAccessTests()
         {
-            Db.Execute("DELETE FROM Carrier; DELETE FROM ProductInfo");
+            Db.Execute("DELETE FROM Carrier; DELETE FROM ProductInfo; DELETE FROM PaypalFee");
         }
 
         private static List<string> Names(IEnumerable<Carrier> carriers)
@@ -28,7 +28,8 @@ namespace Tests
             session.ICarrier_BLL.ADD(new Carrier { CarriersName = "EMS", IsDel = false });
             session.IProductInfo_BLL.ADD(new ProductInfo { Code = "P1", ProductName = "Pen", ProductPrice = 1.5m });
             session.IProductInfo_BLL.ADD(new ProductInfo { Code = "P2", ProductName = "Ink", ProductPrice = 2m });
-            Assert.Equal(4, session.SaveChanges("ADSystemEntities"));
+            session.IPaypalFee_BLL.ADD(new PaypalFee { CurrencyID = 1, PaypalFeeRate = 0.034m, PaypalExtraFee = 0.3m });
+            Assert.Equal(5, session.SaveChanges("ADSystemEntities"));
 
             Assert.Equal(new[] { "DHL", "EMS" }, Names(session.ICarrier_BLL.GetListByWhere(c => c.IsDel == false, c => c.CarriersName)));
             int rowCount = 0;
@@ -46,6 +47,7 @@ namespace Tests
             {
                 Assert.Equal(new[] { "DHL Express" }, Names(fresh.Carriers));
                 Assert.Equal(3m, fresh.ProductInfoes.Single(p => p.Code == "P1").ProductPrice);
+                Assert.Equal(0.03m, fresh.PaypalFees.Single().PaypalFeeRate);
             }
         }
 
@@ -101,6 +103,7 @@ namespace Tests
             session.ICarrier_BLL.ADD(new Carrier { CarriersName = "SF" });
             session.SaveChanges("ADSystemEntities");
             int id = session.ICarrier_BLL.GetListByWhere(c => true).Single().CarriersID;
+            Assert.Equal(0, session.IObject_BLL.ExcuteSql("DROP PROCEDURE IF EXISTS NoSuchProcedure"));
             Db.Execute("DROP PROCEDURE IF EXISTS CarriersNamed");
             Db.Execute("CREATE PROCEDURE CarriersNamed(IN name VARCHAR(500)) SELECT * FROM Carrier WHERE CarriersName = name");
             var found = session.ICarrier_BLL.ExecProcedure<Carrier>("CarriersNamed", new System.Data.Objects.ObjectParameter("name", "SF"));

@@ -3,9 +3,12 @@
 
 MySql.Data 6.9.x (the connector that MySql.Data.Entity 6.9.5 needs) reads every row of `SHOW COLLATION`
 as a collation with a numeric id; MariaDB 10.10 and later also list Unicode 14 collations whose id is
-NULL, and the connector then fails to open any connection. This proxy passes all traffic through
-unchanged, except that the connector's plain `SHOW COLLATION` query is sent on as
-`SHOW COLLATION WHERE Id IS NOT NULL`. Connections must not use TLS (SslMode=None).
+NULL, and the connector then fails to open any connection. MariaDB also names the utf8 character set
+`utf8mb3`, which the connector doesn't know, so every result in it (such as SHOW WARNINGS, which the
+connector reads after any statement that raises a warning or note) fails. This proxy passes all traffic
+through unchanged, except that the connector's plain `SHOW COLLATION` query is sent on as a SELECT over
+information_schema.COLLATIONS under SHOW COLLATION's column names, rows with an id only, with `utf8`
+where MariaDB says `utf8mb3`. Connections must not use TLS (SslMode=None).
 
     python3 stubs/mariadb-compat/proxy.py [listen_port=3307] [mariadb_port=3306]
 """
@@ -15,7 +18,9 @@ import sys
 LISTEN_PORT = int(sys.argv[1]) if len(sys.argv) > 1 else 3307
 SERVER_PORT = int(sys.argv[2]) if len(sys.argv) > 2 else 3306
 QUERY = b"\x03SHOW COLLATION"
-REWRITTEN = b"\x03SHOW COLLATION WHERE Id IS NOT NULL"
+REWRITTEN = (b"\x03SELECT COLLATION_NAME AS `Collation`, REPLACE(CHARACTER_SET_NAME, 'utf8mb3', 'utf8') AS `Charset`,"
+             b" ID AS `Id`, IS_DEFAULT AS `Default`, IS_COMPILED AS `Compiled`, SORTLEN AS `Sortlen`"
+             b" FROM information_schema.COLLATIONS WHERE ID IS NOT NULL")
 
 
 async def client_to_server(reader, writer):
