@@ -109,6 +109,8 @@ namespace Tests
             Assert.Null(none.Uri);
             Assert.True(none.IsSubsetOf(new UriPermission("/x")));
             Assert.Throws<System.Security.SecurityException>(() => new UriPermission("/x").Demand());
+            var all = new Alnovo.Security.Permissions.UriPermissionAttribute(SecurityAction.Demand) { Unrestricted = true }.CreatePermission();
+            Assert.True(new UriPermission("/x").IsSubsetOf(all));
         }
     }
 
@@ -123,6 +125,7 @@ namespace Tests
             var employee = section.Caching["Employee"];
             Assert.Equal("Alnovo.Security", employee.RegionName);
             Assert.Equal(10, employee.AbsoluteExpiration);
+            Assert.Equal(0, employee.SlidingExpiration);
             Assert.True(employee.IsAbsoluteExpiration);
             Assert.False(section.Caching["Rules"].IsAbsoluteExpiration);
         }
@@ -185,7 +188,14 @@ namespace Tests
                 ISqlMapperExtension.ParamterMaximum = maximum;
             }
             Assert.Equal("SELECT Name FROM Employee WHERE Name = @p0", mapper.GetRunTimeSql("Employee.Get", "batch.a"));
-            mapper.LocalSession.Dispose();
+            Assert.False(mapper.IsSessionStarted);
+            using (var transaction = new Transaction<EmployeeDao>())
+            {
+                ISqlMapSession session = mapper.LocalSession;
+                mapper.GetRunTimeSql("Employee.Get", "batch.a");
+                Assert.Same(session, mapper.LocalSession);
+                transaction.Complete();
+            }
         }
 
         private static void InSession(ISqlMapper mapper, string sql)

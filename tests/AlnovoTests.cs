@@ -35,6 +35,8 @@ namespace Tests
             Assert.True(new Money(2m) >= new Money(2m));
             Assert.Throws<ArgumentException>(() => new Money(1m) > new Money(2m, CurrencyCode.CNY));
             Assert.True(new Money(1.5m, CurrencyCode.USD, true, MidpointRounding.ToEven, 1) == new Money(1.50m));
+            Assert.Contains(new Money(1.5m, CurrencyCode.USD, true, MidpointRounding.ToEven, 1),
+                new System.Collections.Generic.HashSet<Money> { new Money(1.5m, CurrencyCode.USD, true, MidpointRounding.ToEven, 2) });
             Assert.True(new Money(1m) != new Money(1m, CurrencyCode.EUR));
             Assert.False(new Money(1m).Equals(null));
         }

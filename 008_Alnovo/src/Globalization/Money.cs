@@ -191,7 +191,7 @@ namespace Alnovo.Globalization
         /// <returns>hash code</returns>
         public override int GetHashCode()
         {
-            return value.GetHashCode() ^ currencyCode.GetHashCode() ^ isAutoRounding.GetHashCode() ^ precision.GetHashCode() ^ rounding.GetHashCode();
+            return value.GetHashCode() ^ currencyCode.GetHashCode();
         }
 
         /// <summary>

@@ -26,15 +26,13 @@ namespace Alnovo.MyBatis
         {
             IMappedStatement mappedStatement = mapper.GetMappedStatement(statementName);
 
-            // GetRequestScope reads LocalSession, so a session must exist first.
-            if (!mapper.IsSessionStarted)
+            // GetRequestScope reads LocalSession, so a session must exist first; one opened here is closed again.
+            using (mapper.IsSessionStarted ? null : mapper.OpenConnection())
             {
-                mapper.OpenConnection();
+                RequestScope requestScope = mappedStatement.Statement.Sql.GetRequestScope(mappedStatement, paramObject, mapper.LocalSession);
+
+                return requestScope.PreparedStatement.PreparedSql;
             }
-
-            RequestScope requestScope = mappedStatement.Statement.Sql.GetRequestScope(mappedStatement, paramObject, mapper.LocalSession);
-
-            return requestScope.PreparedStatement.PreparedSql;
         }
 
         /// <summary>

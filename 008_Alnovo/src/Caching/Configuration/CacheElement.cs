@@ -74,13 +74,13 @@ namespace Alnovo.Caching.Configuration
 		/// <summary>
 		/// 缓存的过期时间
 		/// </summary>
-		[ConfigurationProperty("absoluteExpiration", DefaultValue = null, IsRequired = false)]
+		[ConfigurationProperty("absoluteExpiration", DefaultValue = 0, IsRequired = false)]
 		public int AbsoluteExpiration
 		{
 			get
 			{
-				// Cast to int, unlike the string properties, so the attribute has to hold an
-				// integer.
+				// Cast to int, unlike the string properties: the attribute holds an integer, and
+				// reads as 0 when absent.
 				return (int)this["absoluteExpiration"];
 			}
 			set
@@ -91,7 +91,7 @@ namespace Alnovo.Caching.Configuration
 		/// <summary>
 		/// 缓存的滑动过期时间
 		/// </summary>
-		[ConfigurationProperty("slidingExpiration", DefaultValue = null, IsRequired = false)]
+		[ConfigurationProperty("slidingExpiration", DefaultValue = 0, IsRequired = false)]
 		public int SlidingExpiration
 		{
 			get

@@ -26,8 +26,8 @@ namespace Alnovo.Security.Permissions
         public string Uri { get; set; }
 
         /// <summary>
-        /// A null or empty Uri yields a PermissionState.None permission; any other value builds one
-        /// from that address.
+        /// Unrestricted yields an unrestricted permission; otherwise a null or empty Uri yields a
+        /// PermissionState.None permission, and any other value builds one from that address.
         /// </summary>
         public override IPermission CreatePermission()
         {
@@ -36,8 +36,7 @@ namespace Alnovo.Security.Permissions
             {
                 result = new UriPermission( PermissionState.Unrestricted );
             }
-
-            if ( string.IsNullOrEmpty( this.Uri ) )
+            else if ( string.IsNullOrEmpty( this.Uri ) )
             {
                 result = new UriPermission( PermissionState.None );
             }
