@@ -4,6 +4,7 @@ using Alnovo.MongoDB;
 using DemoDomain;
 using DemoRepository;
 using DemoServices;
+using MongoDB.Bson;
 using MongoDB.Driver;
 using MongoDB.Driver.Builders;
 using Xunit;
@@ -25,6 +26,10 @@ namespace Tests
             Assert.Equal("b2", users.FindOne(Query.EQ("UserName", bob.UserName)).UserPass);
             Assert.Equal(ann.Id, users.FindOne(Query.EQ("UserName", ann.UserName)).Id);
             Assert.True(users.FindAll().Count(u => u.UserName == ann.UserName || u.UserName == bob.UserName) == 2);
+
+            string carl = "carl." + Guid.NewGuid().ToString("N");
+            users.Database.GetCollection("RegisterModel").Insert(new BsonDocument { { "_id", carl }, { "UserName", carl }, { "UserPass", "c3" }, { "Nickname", "cy" } });
+            Assert.Equal("c3", users.FindOne(Query.EQ("UserName", carl)).UserPass);
         }
 
         [Fact]

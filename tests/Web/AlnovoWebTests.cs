@@ -129,6 +129,7 @@ namespace Tests
             Assert.Contains("/Client/Home/Admin", ((ContentResult)Fail(denied)).Content);
             Assert.Equal("Message:out of stock", ((ViewResult)Fail(new MessageException("out of stock"))).ViewName);
             Assert.Equal("Error:logged:boom", ((ViewResult)Fail(new InvalidOperationException("boom"))).ViewName);
+            Assert.Contains("您没有权限()", ((ContentResult)Fail(new SecurityException("plain"))).Content);
 
             http.FakeRequest.Headers["X-Requested-With"] = "XMLHttpRequest";
             var ajax = (AjaxMessageResult)Fail(denied);
@@ -137,6 +138,7 @@ namespace Tests
             ajax.ExecuteResult(Controller().ControllerContext);
             Assert.Equal("{\"Statu\":\"Ex\",\"ExMsg\":\"没有权限\",\"Data\":\"/Client/Home/Admin\"}", http.FakeResponse.Written);
             Assert.Equal(200, http.FakeResponse.StatusCode);
+            Assert.Null(((AjaxMessageResult)Fail(new SecurityException("plain"))).Data);
         }
 
         [Fact]

@@ -38,7 +38,7 @@ namespace Tests
             Large,
         }
 
-        public class Order { public Size Size { get; set; } }
+        public class Order { public Size Size { get; set; } public Size? Later { get; set; } }
 
         private static HtmlHelper<Order> Html()
         {
@@ -65,6 +65,9 @@ namespace Tests
             string unsorted = Html().DropDownListFor(m => m.Size, Size.Small, false, false).ToHtmlString();
             Assert.True(unsorted.IndexOf("Small") < unsorted.IndexOf("Large"), unsorted);
             Assert.DoesNotContain("value=\"\"", unsorted);
+
+            string unset = Html().DropDownListFor(m => m.Later, (Enum)null, true).ToHtmlString();
+            Assert.True(unset.Contains("<option value=\"Small\">Small</option>") && !unset.Contains("selected"), unset);
         }
 
         [Fact]

@@ -40,7 +40,7 @@ namespace Alnovo.Measurements
                     unitNameDict[LengthUnit.Mm].AddOrUpdate(new LocalString("zh", "兆米"), new LocalString("en", "Mm"));
 
                     unitNameDict[LengthUnit.Gm] = new GlobalString("en");
-                    unitNameDict[LengthUnit.Gm].AddOrUpdate(new LocalString("zh", "京米"), new LocalString("en", "Gm"));
+                    unitNameDict[LengthUnit.Gm].AddOrUpdate(new LocalString("zh", "吉米"), new LocalString("en", "Gm"));
 
                     unitNameDict[LengthUnit.Tm] = new GlobalString("en");
                     unitNameDict[LengthUnit.Tm].AddOrUpdate(new LocalString("zh", "太米"), new LocalString("en", "Tm"));

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Collections.Generic;
+using System.Collections.Concurrent;
 
 using IBatisNet.Common;
 using IBatisNet.DataMapper;
@@ -17,7 +18,7 @@ namespace Alnovo.MyBatis
         /// <summary>
         /// 默认的SqlMapper节点映射表
         /// </summary>
-        private readonly static IDictionary<string, ISqlMapper> mappers = new Dictionary<string, ISqlMapper>();
+        private readonly static IDictionary<string, ISqlMapper> mappers = new ConcurrentDictionary<string, ISqlMapper>();
 
         /// <summary>
         /// 根据sqlMap名称获取ISqlMapper实现类

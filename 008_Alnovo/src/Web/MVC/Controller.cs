@@ -124,7 +124,7 @@ namespace Alnovo.Web.MVC
                 if (secEx != null)
                 {
                     UriPermission up = secEx.DenySetInstance as UriPermission;
-                    ajaxResult.Data = up.Uri;
+                    ajaxResult.Data = up == null ? null : up.Uri;
                 }
                 else if (msgEx != null)
                 {
@@ -179,7 +179,7 @@ namespace Alnovo.Web.MVC
         public virtual ActionResult NoPermission(SecurityException ex)
         {
             UriPermission up = ex.DenySetInstance as UriPermission;
-            return this.Content(string.Format("<p style='font-size:larger;color:Red;font-weight:bolder;'>对不起，您没有权限({0})进行当前操作。</p>", up.Uri));
+            return this.Content(string.Format("<p style='font-size:larger;color:Red;font-weight:bolder;'>对不起，您没有权限({0})进行当前操作。</p>", up == null ? null : up.Uri));
         }
     }
 }

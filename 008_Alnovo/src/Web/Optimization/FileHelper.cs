@@ -7,7 +7,7 @@ namespace Alnovo.Web.Optimization
     {
         public static string GetFileVersion(string filePath)
         {
-            return File.GetLastWriteTimeUtc(filePath).ToString("yyMMddHHmmssms");
+            return File.GetLastWriteTimeUtc(filePath).ToString("yyMMddHHmmssfff");
         }
     }
 }

@@ -288,7 +288,7 @@ namespace Alnovo.Web.MVC.Extensions
                 throw new ArgumentNullException("expression");
             }
 
-            List<SelectListItem> li = CreateSelectListItems(selectedValue.GetType(), selectedValue, sortByName);
+            List<SelectListItem> li = CreateSelectListItems(selectedValue != null ? selectedValue.GetType() : Nullable.GetUnderlyingType(typeof(TProperty)) ?? typeof(TProperty), selectedValue, sortByName);
             if (emptyOption != null) li.Insert(0, emptyOption);
             return htmlHelper.DropDownListFor(expression, li, null, htmlAttributes);
         }
