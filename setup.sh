@@ -22,7 +22,7 @@ CREATE USER IF NOT EXISTS 'adsystem'@'127.0.0.1' IDENTIFIED BY 'adsystem';
 GRANT ALL ON ADSystem.* TO 'adsystem'@'localhost';
 GRANT ALL ON ADSystem.* TO 'adsystem'@'127.0.0.1';
 SQL
-for schema in 008_Alnovo/Config/Alnovo.sql 005_MODEL/Model/ADSystem.sql; do
+for schema in Alnovo/Config/Alnovo.sql MODEL/Model/ADSystem.sql; do
   mysql ADSystem < "$schema"
 done
 

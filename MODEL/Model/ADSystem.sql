@@ -1,4 +1,4 @@
--- Tables of the ADSystemEntities model (005_MODEL/Model/ADSystem.*sdl) for MariaDB.
+-- Tables of the ADSystemEntities model (MODEL/Model/ADSystem.*sdl) for MariaDB.
 CREATE TABLE IF NOT EXISTS `AreaCarriersDeliveryMethod` (
   `AreaCarriersDeliveryMethodID` INT NOT NULL AUTO_INCREMENT,
   `DistributeAreaID` INT,
