@@ -44,17 +44,16 @@ namespace SysController
                 // Parent values are stored as the parent's ID plus one, because 0 already means
                 // top level. The parent with ID 2 looks for 3 and so takes entry ID 1 as its only
                 // child.
-                int ii = parent.SystemMenuID + 1;
+                int childParentValue = parent.SystemMenuID + 1;
                 MenuModel menuModel = new MenuModel();
                 menuModel.Menu = parent;
-                List<SystemMenu> childMenu = modelList.Where(s => s.PSystemMenuID == ii).ToList();
+                List<SystemMenu> childMenu = modelList.Where(s => s.PSystemMenuID == childParentValue).ToList();
                 menuModel.ChildMenu = childMenu;
                 model.Add(menuModel);
             }
 
             ViewData["Menu"] = model;
-            var result = PartialView("MenuPartial");
-            return result;
+            return PartialView("MenuPartial");
         }
 
         public ActionResult LoginTwo()

@@ -73,7 +73,7 @@ namespace Alnovo.Web.MVC.Extensions
 
         static SelectExtensions()
         {
-            EmptyOption = new SelectListItem(); ;
+            EmptyOption = new SelectListItem();
             EmptyOption.Text = AlnovoResources.SelectExtensions_DropDownList_EmptyText;
             EmptyOption.Value = String.Empty;
         }
